@@ -259,7 +259,7 @@ namespace LineCounterPro
         {
             if (fileDataGrid.RowCount > 0)
             {
-                foreach (DataGridViewRow row in fileDataGrid.Rows)
+                foreach (DataGridViewRow row in fileDataGrid.Rows.Cast<DataGridViewRow>().ToList())
                 {
                     if (row.Cells[0].Value.ToString() == "Summary")
                     {

@@ -1,7 +1,9 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using LineCounterPro;
 using Xunit;
@@ -189,6 +191,21 @@ namespace LineCounterPro.Tests
                 Assert.Equal(new[] { ".js", "1", "5 B", "3" }, grid.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => c.Value.ToString()));
                 Assert.Equal(new[] { ".png", "1", "10 B", "" }, grid.Rows[2].Cells.Cast<DataGridViewCell>().Select(c => c.Value.ToString()));
             }, Path.Combine(folder, "project"));
+            form.Close();
+        }
+
+        [Fact]
+        public void HeaderClickKeepsSummaryLast()
+        {
+            DropForm form = NewForm(".css,.html,.js,.php", "");
+            DataGridView grid = Find<DataGridView>(form, "fileDataGrid");
+            Drop(form, null, Path.Combine(folder, "project"));
+            grid.Sort(grid.Columns[0], ListSortDirection.Descending);
+            Assert.NotEqual("Summary", grid.Rows[grid.RowCount - 1].Cells[0].Value);
+
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            Assert.Equal("Summary", grid.Rows[grid.RowCount - 1].Cells[0].Value);
             form.Close();
         }
     }
