@@ -64,7 +64,7 @@ namespace LineCounterPro
             extCountArray.Clear();
             extSizeArray.Clear();
             extLinesArray.Clear();
-            foreach (string item in fileExtensions.Concat(imageExtensions).ToArray())
+            foreach (string item in fileExtensions.Concat(imageExtensions).Distinct().ToArray())
             {
                 extCountArray.Add(item, 0);
                 extSizeArray.Add(item, 0);
@@ -113,7 +113,7 @@ namespace LineCounterPro
             progressTotalFiles = 0;
             if (fileExtensions != null)
             {
-                foreach (string item in fileExtensions.Concat(imageExtensions).ToArray())
+                foreach (string item in fileExtensions.Concat(imageExtensions).Distinct().ToArray())
                 {
                     extCountArray.Add(item, 0);
                     extSizeArray.Add(item, 0);

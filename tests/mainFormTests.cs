@@ -117,6 +117,7 @@ namespace LineCounterPro.Tests
             Assert.Equal(new[] { "6", "1", "5" }, Counts(summary));
             Assert.True(summary.DefaultCellStyle.Font.Bold);
 
+            Find<TextBox>(form, "fileExtTextbox").Text = ".css,.html,.js,.php,.php,.png";
             Drop(form, null, single);
             Assert.Equal(5, grid.RowCount);
             Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells[0].Value.ToString() == "Summary");
@@ -151,7 +152,7 @@ namespace LineCounterPro.Tests
         [Fact]
         public void ResetClearsGridTotalsAndProgress()
         {
-            DropForm form = NewForm(".css,.html,.js,.php", "");
+            DropForm form = NewForm(".css,.html,.js,.php,.php,.png", "");
             Drop(form, null, single);
             Find<Button>(form, "resetButton").PerformClick();
 
