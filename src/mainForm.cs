@@ -200,7 +200,6 @@ namespace LineCounterPro
             }
             else
             {
-                string[] fileExtensionArray = fileExtensions.Concat(imageExtensions).ToArray();
                 foreach (string f in Directory.GetFiles(filePath, "*.*", SearchOption.AllDirectories))
                 {
                     progressTotalFiles++;
@@ -210,7 +209,6 @@ namespace LineCounterPro
 
         private void updateCounts(string filePath)
         {
-            string[] fileExtensionArray = fileExtensions.Concat(imageExtensions).ToArray();
             if (Directory.Exists(filePath) == false && File.Exists(filePath) == true)
             {
                 FileInfo f1 = new FileInfo(filePath);
@@ -252,7 +250,7 @@ namespace LineCounterPro
         private void fileDataGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex > -1)
-                Process.Start(@fileDataGrid.Rows[e.RowIndex].Cells[0].Value + @"\" + fileDataGrid.Rows[e.RowIndex].Cells[1].Value);
+                Process.Start(fileDataGrid.Rows[e.RowIndex].Cells[0].Value + @"\" + fileDataGrid.Rows[e.RowIndex].Cells[1].Value);
         }
 
         private void fileDataGrid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
