@@ -36,8 +36,8 @@ namespace LineCounterPro
 
             parent = this;
             AllowDrop = true;
-            this.DragEnter += new DragEventHandler(Form1_DragEnter);
-            this.DragDrop += new DragEventHandler(Form1_DragDrop);
+            this.DragEnter += new DragEventHandler(mainForm_DragEnter);
+            this.DragDrop += new DragEventHandler(mainForm_DragDrop);
             excludeExtTextbox.Text = Properties.Settings.Default.excludedExtensions;
             if (Properties.Settings.Default.fileExtensions != "")
                 fileExtTextbox.Text = Properties.Settings.Default.fileExtensions;
@@ -45,13 +45,13 @@ namespace LineCounterPro
                 fileExtTextbox.Text = ".css,.html,.js,.php";
         }
 
-        private void Form1_DragEnter(object sender, DragEventArgs e)
+        private void mainForm_DragEnter(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 e.Effect = DragDropEffects.Copy;
         }
 
-        private void Form1_DragDrop(object sender, DragEventArgs e)
+        private void mainForm_DragDrop(object sender, DragEventArgs e)
         {
 
             Properties.Settings.Default.fileExtensions = fileExtTextbox.Text.Replace(" ", "");
@@ -91,7 +91,7 @@ namespace LineCounterPro
             showSummaryPopup(stopWatch.ElapsedMilliseconds);
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void resetButton_Click(object sender, EventArgs e)
         {
             //Reset button
             totalLines = 0;
@@ -123,7 +123,7 @@ namespace LineCounterPro
             }
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void exitButton_Click(object sender, EventArgs e)
         {
             //Exit button
             Close();

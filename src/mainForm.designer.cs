@@ -263,7 +263,7 @@ namespace LineCounterPro
             this.resetButton.TabIndex = 4;
             this.resetButton.Text = "Reset";
             this.resetButton.UseVisualStyleBackColor = true;
-            this.resetButton.Click += new System.EventHandler(this.button2_Click);
+            this.resetButton.Click += new System.EventHandler(this.resetButton_Click);
             // 
             // exitButton
             // 
@@ -273,7 +273,7 @@ namespace LineCounterPro
             this.exitButton.TabIndex = 5;
             this.exitButton.Text = "Exit";
             this.exitButton.UseVisualStyleBackColor = true;
-            this.exitButton.Click += new System.EventHandler(this.button3_Click);
+            this.exitButton.Click += new System.EventHandler(this.exitButton_Click);
             // 
             // dragNDropText
             // 
